@@ -21,7 +21,7 @@ namespace SliderTest {
                 Telerik.Windows.Controls.ChildrenOfTypeExtensions.ChildrenOfType<System.Windows.Controls.Primitives.RepeatButton>(sender as Telerik.Windows.Controls.RadSlider);
             if (buttons != null) {
                 foreach (System.Windows.Controls.Primitives.RepeatButton button in buttons) {
-                    button.Click += new System.Windows.RoutedEventHandler(this.HanldeButtonClick);
+                    button.Click += this.HanldeButtonClick;
                 }
             }
         }
