@@ -1,3 +1,5 @@
+using Telerik.Windows.Controls;
+
 namespace SliderTest {
     
     
@@ -18,7 +20,7 @@ namespace SliderTest {
         
         private void RadSlider_Loaded(object sender, System.Windows.RoutedEventArgs e) {
             System.Collections.Generic.IEnumerable<System.Windows.Controls.Primitives.RepeatButton> buttons =
-                Telerik.Windows.Controls.ChildrenOfTypeExtensions.ChildrenOfType<System.Windows.Controls.Primitives.RepeatButton>(sender as Telerik.Windows.Controls.RadSlider);
+                (sender as Telerik.Windows.Controls.RadSlider).ChildrenOfType<System.Windows.Controls.Primitives.RepeatButton>();
             if (buttons != null) {
                 foreach (System.Windows.Controls.Primitives.RepeatButton button in buttons) {
                     button.Click += this.HanldeButtonClick;
